@@ -59,6 +59,7 @@ namespace PCS_Backup_Restore
             this.label3 = new System.Windows.Forms.Label();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.btnShowInExlporerBU = new System.Windows.Forms.Button();
+            this.btnCopyToClipboard = new System.Windows.Forms.Button();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.btnShowInExplorerTarget = new System.Windows.Forms.Button();
             this.btnShowInExplorerEBU = new System.Windows.Forms.Button();
@@ -315,6 +316,7 @@ namespace PCS_Backup_Restore
             // 
             // groupBox1
             // 
+            this.groupBox1.Controls.Add(this.btnCopyToClipboard);
             this.groupBox1.Controls.Add(this.btnShowInExlporerBU);
             this.groupBox1.Controls.Add(this.label1);
             this.groupBox1.Controls.Add(this.txtOptionsFile);
@@ -337,6 +339,17 @@ namespace PCS_Backup_Restore
             this.toolTip1.SetToolTip(this.btnShowInExlporerBU, "Show in File Explorer");
             this.btnShowInExlporerBU.UseVisualStyleBackColor = true;
             this.btnShowInExlporerBU.Click += new System.EventHandler(this.btnShowInExlporer_Click);
+            // 
+            // btnCopyToClipboard
+            // 
+            this.btnCopyToClipboard.Location = new System.Drawing.Point(556, 77);
+            this.btnCopyToClipboard.Name = "btnCopyToClipboard";
+            this.btnCopyToClipboard.Size = new System.Drawing.Size(75, 34);
+            this.btnCopyToClipboard.TabIndex = 23;
+            this.btnCopyToClipboard.Text = "Copy";
+            this.toolTip1.SetToolTip(this.btnCopyToClipboard, "Copy to clipboard");
+            this.btnCopyToClipboard.UseVisualStyleBackColor = true;
+            this.btnCopyToClipboard.Click += new System.EventHandler(this.btnCopyToClipboard_Click);
             // 
             // groupBox2
             // 
@@ -439,6 +452,7 @@ namespace PCS_Backup_Restore
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.GroupBox groupBox2;
         private System.Windows.Forms.Button btnShowInExlporerBU;
+        private System.Windows.Forms.Button btnCopyToClipboard;
         private System.Windows.Forms.Button btnShowInExplorerEBU;
         private System.Windows.Forms.Button btnShowInExplorerTarget;
         private System.Windows.Forms.ToolTip toolTip1;

@@ -170,9 +170,8 @@ namespace PCS_Backup_Restore
             {
                 Console.WriteLine("not found");
             }
-            // The caret goes one character before the start of the closing tag. With the tag at
-            // 5000, for example, pasting starts at 4999.
-            txtTagetXML.SelectionStart = (pos - 1);
+            // The caret goes to the start of the closing tag, so the backup lands just before it.
+            txtTagetXML.SelectionStart = pos;
             // Paste replaces the current selection with the backup text at the caret.
             txtTagetXML.Paste(txtPCSNode.Text);
             // The file is rewritten from the pane, not from a parsed document, so hand edits made

@@ -1,0 +1,120 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// Drives the programs' own forms as a person would: clicks, answers their dialogs, waits for
+/// what they start, and reads what the stand-ins of stubs/run.sh recorded.
+/// </summary>
+static class Ui
+{
+    const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+
+    /// <summary>"caption|text" of every message box answered, newest last.</summary>
+    public static readonly List<string> Shown = new List<string>();
+
+    /// <summary>Message boxes answered so far: Mono keeps a closed one among the open forms for a while.</summary>
+    static readonly HashSet<Form> answered = new HashSet<Form>();
+
+    public static string Work => Environment.GetEnvironmentVariable("STUBS_WORK");
+
+    public static string Log => File.ReadAllText(Environment.GetEnvironmentVariable("STUBS_LOG"));
+
+    public static T Get<T>(object target, string field)
+    {
+        for (Type type = target as Type ?? target.GetType(); ; type = type.BaseType)
+        {
+            FieldInfo info = type.GetField(field, Any);
+            if (info != null)
+            {
+                return (T)info.GetValue(target is Type ? null : target);
+            }
+        }
+    }
+
+    public static object Call(object target, string method, params object[] args) =>
+        (target as Type ?? target.GetType()).GetMethod(method, Any).Invoke(target is Type ? null : target, args);
+
+    /// <summary>Runs a handler of the form as its control's event would, with plain EventArgs.</summary>
+    public static void Click(object form, string handler) => Call(form, handler, form, EventArgs.Empty);
+
+    /// <summary>The launcher's user settings, as its Settings class keeps them.</summary>
+    public static SettingsBase LauncherSettings =>
+        (SettingsBase)typeof(DalriLin.TBForm).Assembly.GetType("DalriLin.Properties.Settings").GetProperty("Default").GetValue(null);
+
+    /// <summary>
+    /// Runs the action, answering each modal dialog it opens, in order: "OK", "Yes", "No" or
+    /// "Cancel" clicks that message box button, a path fills a file dialog and opens it, an
+    /// Action&lt;Form&gt; handles any other dialog. A dialog with no answer left gets its first button.
+    /// </summary>
+    public static void Answering(Action action, params object[] answers)
+    {
+        Queue<object> queue = new Queue<object>(answers);
+        HashSet<Form> handled = new HashSet<Form>(answered);
+        System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+        timer.Tick += (s, e) =>
+        {
+            handled.RemoveWhere(form => !form.Visible && !answered.Contains(form));
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+            {
+                if (!form.Modal || !form.Visible || !handled.Add(form))
+                {
+                    continue;
+                }
+                object answer = queue.Count > 0 ? queue.Dequeue() : null;
+                if (form.GetType().Name == "MessageBoxForm")
+                {
+                    answered.Add(form);
+                    Shown.Add(form.Text + "|" + Get<string>(form, "msgbox_text"));
+                    Button[] buttons = Get<Button[]>(form, "buttons").Where(b => b != null).ToArray();
+                    (buttons.FirstOrDefault(b => b.Text == (string)answer) ?? buttons[0]).PerformClick();
+                }
+                else if (form.GetType().Name == "DialogForm")
+                {
+                    object dialog = Get<object>(form, "owner");
+                    Get<ComboBox>(dialog, "fileNameComboBox").Text = (string)answer;
+                    Get<Button>(dialog, "openSaveButton").PerformClick();
+                }
+                else
+                {
+                    ((Action<Form>)answer)(form);
+                }
+            }
+        };
+        timer.Start();
+        try
+        {
+            action();
+        }
+        finally
+        {
+            timer.Dispose();
+        }
+    }
+
+    /// <summary>Handles the form's events until the condition holds, answering dialogs as Answering does.</summary>
+    public static void Until(Func<bool> condition, params object[] answers)
+    {
+        Answering(() =>
+        {
+            DateTime end = DateTime.Now.AddSeconds(60);
+            while (!condition())
+            {
+                Assert.True(DateTime.Now < end, "timed out");
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }, answers);
+    }
+
+    /// <summary>Waits until the stand-ins' record holds the text.</summary>
+    public static void Logged(string text) => Until(() => Log.Contains(text));
+}
