@@ -16,8 +16,8 @@ export STUBS_WORK=$work STUBS_LOG=$work/stubs.log
 touch "$STUBS_LOG"
 pids=()
 cleanup() {
-  kill "${pids[@]}" 2>/dev/null || true
-  rm -f "/Program Files (x86)" /unins000.exe /Windows/Notepad.exe
+  kill "${pids[@]}" "$(cat "$work/https.pid" 2>/dev/null)" 2>/dev/null || true
+  rm -f "/Program Files (x86)" /Windows/Notepad.exe
   rmdir /Windows 2>/dev/null || true
   rm -rf "$work/testhost"
 }
@@ -55,10 +55,10 @@ for exe in "SelvoTix DITAZip/DITAZip.exe" "SelvoTix Email Templates/SelvoTix Ema
     "SelvoTix Release Calendar Creator/Release Calendar Creator.exe"; do
   mkdir -p "$work/C:/Program Files (x86)/$(dirname "$exe")"
   cp "$tool" "$work/C:/Program Files (x86)/$exe"
+  cp "$tool" "$work/C:/Program Files (x86)/$(dirname "$exe")/unins000.exe"
   ln -s "C:/Program Files (x86)/$exe" "$work/C:\\Program Files (x86)\\${exe//\//\\}"
 done
 ln -sfn "$work/C:/Program Files (x86)" "/Program Files (x86)"
-cp "$tool" /unins000.exe
 mkdir -p /Windows && cp "$tool" /Windows/Notepad.exe
 
 # Staging FTP server folder.

@@ -5,7 +5,7 @@ using System.Xml;
 using PCS_Backup_Restore;
 using Xunit;
 
-public class BackupRestoreTests : IDisposable
+public class BackupRestoreTests
 {
     const string Options = @"<?xml version=""1.0"" encoding=""UTF-8""?>
 <serialized version=""19.1"" xml:space=""preserve"">
@@ -32,15 +32,16 @@ public class BackupRestoreTests : IDisposable
     const string Target = @"<?xml version=""1.0"" encoding=""UTF-8""?>
 <serialized version=""19.1"" xml:space=""preserve""><serializableOrderedMap><entry><String>editor.font</String><String>Serif</String></entry></serializableOrderedMap></serialized>";
 
-    readonly Form1 form = new Form1();
     readonly string dir = Directory.CreateDirectory(Path.Combine(Ui.Work, "oxygen")).FullName;
+    Form1 form;
 
-    public BackupRestoreTests()
+    /// <summary>Runs the test with the backup tool's window open, as the program starts it.</summary>
+    void Run(Action test) => Ui.Run(() =>
     {
+        form = new Form1();
         form.Show();
-    }
-
-    public void Dispose() => form.Dispose();
+        test();
+    });
 
     string Write(string name, string text)
     {
@@ -52,7 +53,7 @@ public class BackupRestoreTests : IDisposable
     T Control<T>(string name) => Ui.Get<T>(form, name);
 
     [Fact]
-    public void BackUpShowsBothEntriesAndSavesThemToDocuments()
+    public void BackUpShowsBothEntriesAndSavesThemToDocuments() => Run(() =>
     {
         string options = Write("oxyOptions19.1.xml", Options);
         Ui.Answering(() => Control<Button>("btnBrowseforOptionsFile").PerformClick(), options);
@@ -69,18 +70,18 @@ public class BackupRestoreTests : IDisposable
         string documents = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
         Assert.Equal(pane, File.ReadAllText(Path.Combine(documents, "ProfileConditionalSets.xml")));
         Assert.EndsWith("backed up to:" + Environment.NewLine + documents, Ui.Shown[Ui.Shown.Count - 1]);
-    }
+    });
 
     [Fact]
-    public void SaveWithAnEmptyPaneWarnsAndFocusesBrowse()
+    public void SaveWithAnEmptyPaneWarnsAndFocusesBrowse() => Run(() =>
     {
         Ui.Answering(() => Control<Button>("btnBackup").PerformClick(), "OK");
         Assert.Contains("You must first select the oXygen Options file", Ui.Shown[Ui.Shown.Count - 1]);
         Assert.Same(Control<Button>("btnBrowseforOptionsFile"), form.ActiveControl);
-    }
+    });
 
     [Fact]
-    public void RestoreInsertsTheBackupBeforeTheLastClosingMap()
+    public void RestoreInsertsTheBackupBeforeTheLastClosingMap() => Run(() =>
     {
         string backup = Write("backup.xml", "\t\t<entry><String>profiling.conditions.list</String><profileConditionInfo-array/></entry>");
         string target = Write("oxyOptionsTarget.xml", Target);
@@ -97,27 +98,27 @@ public class BackupRestoreTests : IDisposable
         restored.Load(target);
         Assert.Equal(2, restored.SelectNodes("//serializableOrderedMap/entry").Count);
         Assert.NotNull(restored.SelectSingleNode("//serializableOrderedMap/entry[String='profiling.conditions.list']/profileConditionInfo-array"));
-    }
+    });
 
     [Fact]
-    public void ATargetThatIsNotWellFormedFailsAtLoad()
+    public void ATargetThatIsNotWellFormedFailsAtLoad() => Run(() =>
     {
         string target = Write("oxyOptionsBroken.xml", "<serialized><serializableOrderedMap>");
         Assert.Throws<XmlException>(() =>
             Ui.Answering(() => Control<Button>("btnBrowseForOptionsFileToSave").PerformClick(), target));
         Assert.False(Control<Button>("btnInsert").Enabled);
-    }
+    });
 
     [Fact]
-    public void CopyToClipboardCopiesThePane()
+    public void CopyToClipboardCopiesThePane() => Run(() =>
     {
         Control<TextBox>("txtPCSNode").Text = "<entry>copied</entry>";
         Control<Button>("btnCopyToClipboard").PerformClick();
         Assert.Equal("<entry>copied</entry>", Clipboard.GetText());
-    }
+    });
 
     [Fact]
-    public void ShowInFileExplorerSelectsEachButtonsOwnFile()
+    public void ShowInFileExplorerSelectsEachButtonsOwnFile() => Run(() =>
     {
         foreach (var pair in new[] { new[] { "txtOptionsFile", "btnShowInExlporerBU" }, new[] { "txtBackupFilePath", "btnShowInExplorerEBU" }, new[] { "txtPathToSaveTo", "btnShowInExplorerTarget" } })
         {
@@ -126,10 +127,10 @@ public class BackupRestoreTests : IDisposable
             Control<Button>(pair[1]).PerformClick();
             Ui.Logged("explorer.exe [/select,] [/data/my " + pair[0] + ".xml]");
         }
-    }
+    });
 
     [Fact]
-    public void TextPanesSwitchesTheHeightAndItsCheckMark()
+    public void TextPanesSwitchesTheHeightAndItsCheckMark() => Run(() =>
     {
         Assert.Equal("PCS Backup and Restore", form.Text);
         Assert.Equal("Version: " + typeof(Form1).Assembly.GetName().Version, Control<ToolStripStatusLabel>("tsLblVersion").Text);
@@ -141,10 +142,10 @@ public class BackupRestoreTests : IDisposable
         panes.PerformClick();
         Assert.False(panes.Checked);
         Assert.Equal(446, form.Height);
-    }
+    });
 
     [Fact]
-    public void AboutShowsTheNameAndExitEnds()
+    public void AboutShowsTheNameAndExitEnds() => Run(() =>
     {
         string about = null;
         Ui.Answering(() => Control<ToolStripMenuItem>("aboutReleaseNotesToolStripMenuItem").PerformClick(),
@@ -153,5 +154,5 @@ public class BackupRestoreTests : IDisposable
         Control<ToolStripMenuItem>("exitToolStripMenuItem").PerformClick();
         Application.DoEvents();
         Assert.True(form.IsDisposed);
-    }
+    });
 }

@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -26,6 +28,11 @@ static class Ui
 
     public static string Work => Environment.GetEnvironmentVariable("STUBS_WORK");
 
+    /// <summary>The launcher's Globals class.</summary>
+    public static Type Globals => typeof(DalriLin.TBForm).Assembly.GetType("DalriLin.Globals");
+
+    public static int Count(string text) => Log.Split('\n').Count(line => line.Contains(text));
+
     public static string Log => File.ReadAllText(Environment.GetEnvironmentVariable("STUBS_LOG"));
 
     public static T Get<T>(object target, string field)
@@ -40,8 +47,56 @@ static class Ui
         }
     }
 
-    public static object Call(object target, string method, params object[] args) =>
-        (target as Type ?? target.GetType()).GetMethod(method, Any).Invoke(target is Type ? null : target, args);
+    public static object Call(object target, string method, params object[] args)
+    {
+        try
+        {
+            return (target as Type ?? target.GetType()).GetMethod(method, Any).Invoke(target is Type ? null : target, args);
+        }
+        catch (TargetInvocationException e)
+        {
+            ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+            throw;
+        }
+    }
+
+    /// <summary>
+    /// Runs a test on a thread of its own, as a program's UI thread, and closes the forms it left
+    /// open: Mono keeps each thread's window messages (and Application.Exit's quit) to that thread.
+    /// The test runs in the working folder, where the launcher finds the suite's tools.
+    /// </summary>
+    public static void Run(Action test)
+    {
+        Exception error = null;
+        string folder = Environment.CurrentDirectory;
+        Thread thread = new Thread(() =>
+        {
+            try
+            {
+                test();
+            }
+            catch (Exception e)
+            {
+                error = e;
+            }
+            finally
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    form.Dispose();
+                }
+            }
+        });
+        thread.SetApartmentState(ApartmentState.STA);
+        Directory.SetCurrentDirectory(Work);
+        thread.Start();
+        thread.Join();
+        Directory.SetCurrentDirectory(folder);
+        if (error != null)
+        {
+            ExceptionDispatchInfo.Capture(error).Throw();
+        }
+    }
 
     /// <summary>Runs a handler of the form as its control's event would, with plain EventArgs.</summary>
     public static void Click(object form, string handler) => Call(form, handler, form, EventArgs.Empty);
@@ -49,6 +104,87 @@ static class Ui
     /// <summary>The launcher's user settings, as its Settings class keeps them.</summary>
     public static SettingsBase LauncherSettings =>
         (SettingsBase)typeof(DalriLin.TBForm).Assembly.GetType("DalriLin.Properties.Settings").GetProperty("Default").GetValue(null);
+
+    /// <summary>Sets every launcher setting back to its default and saves them.</summary>
+    public static void ResetLauncherSettings()
+    {
+        foreach (SettingsProperty property in LauncherSettings.Properties)
+        {
+            LauncherSettings[property.Name] = property.PropertyType == typeof(bool) ? (object)false : "Never";
+        }
+        LauncherSettings.Save();
+        Get<System.Timers.Timer>(typeof(DalriLin.TBForm), "m_oTimer")?.Dispose();
+    }
+
+    /// <summary>Runs the action while the download server serves this launcher version.</summary>
+    public static void Serving(string version, Action action)
+    {
+        string file = Path.Combine(Work, "www/SelvoTix/SelvoTix_Tools/Launcher/version.txt");
+        string served = File.ReadAllText(file);
+        File.WriteAllText(file, version);
+        try
+        {
+            action();
+        }
+        finally
+        {
+            File.WriteAllText(file, served);
+        }
+    }
+
+    /// <summary>Runs the action with the download server stopped, then starts it again.</summary>
+    public static void DownloadServerDown(Action action)
+    {
+        string pidFile = Path.Combine(Work, "https.pid");
+        string pid = File.ReadAllText(pidFile).Trim();
+        string[] argv = File.ReadAllText("/proc/" + pid + "/cmdline").TrimEnd('\0').Split('\0');
+        using (Process server = Process.GetProcessById(int.Parse(pid)))
+        {
+            server.Kill();
+            server.WaitForExit();
+        }
+        try
+        {
+            action();
+        }
+        finally
+        {
+            Process restarted = Process.Start(new ProcessStartInfo(argv[0], string.Join(" ", argv.Skip(1).Select(a => "\"" + a + "\""))) { UseShellExecute = false });
+            File.WriteAllText(pidFile, restarted.Id.ToString());
+            Until(() =>
+            {
+                try
+                {
+                    using (new System.Net.Sockets.TcpClient("127.0.0.1", 443)) return true;
+                }
+                catch (System.Net.Sockets.SocketException)
+                {
+                    return false;
+                }
+            });
+        }
+    }
+
+    /// <summary>Ends the processes whose command line holds the text, and says whether there were any.</summary>
+    public static bool EndProcesses(string text)
+    {
+        bool found = false;
+        foreach (string dir in Directory.GetDirectories("/proc").Where(d => Path.GetFileName(d).All(char.IsDigit)))
+        {
+            try
+            {
+                if (File.ReadAllText(dir + "/cmdline").Contains(text))
+                {
+                    found = true;
+                    Process.GetProcessById(int.Parse(Path.GetFileName(dir))).Kill();
+                }
+            }
+            catch (Exception e) when (e is IOException || e is ArgumentException || e is InvalidOperationException)
+            {
+            }
+        }
+        return found;
+    }
 
     /// <summary>
     /// Runs the action, answering each modal dialog it opens, in order: "OK", "Yes", "No" or

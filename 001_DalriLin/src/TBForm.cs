@@ -1004,7 +1004,6 @@ namespace DalriLin
                                 //get DITAZip setup
                                 if (list == " DITAZip")
                                     {
-                                    Process.Start(@"C:\Program Files (x86)\SelvoTix DITAZip\DITAZip.exe");
                                     System.Diagnostics.Process installApp = new System.Diagnostics.Process();
                                     installApp.StartInfo.FileName = @"C:\Program Files (x86)\SelvoTix DITAZip\DITAZip.exe";
                                     installApp.Start();

@@ -4,7 +4,7 @@
 // plain stand-in (itself without that line) at that path, under the working folder, where the
 // launcher looks for the tool: Mono finds the file by its literal name (backslashes and all) and
 // reads its version from the folder tree, so the stand-in stands at the second and is linked
-// from the first.
+// from the first. Its uninstaller, unins000.exe, is a plain copy beside it.
 using System;
 using System.IO;
 using System.Linq;
@@ -35,9 +35,12 @@ static class Tool
         string windowsPath = text.Substring(marker + Marker.Length).Trim();
         string target = windowsPath.Replace('\\', '/');
         Directory.CreateDirectory(Path.GetDirectoryName(target));
-        using (FileStream tool = File.Create(target))
+        foreach (string file in new[] { target, Path.Combine(Path.GetDirectoryName(target), "unins000.exe") })
         {
-            tool.Write(bytes, 0, marker);
+            using (FileStream tool = File.Create(file))
+            {
+                tool.Write(bytes, 0, marker);
+            }
         }
         symlink(target, windowsPath);
     }

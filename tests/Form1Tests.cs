@@ -1,0 +1,105 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using DalriLin;
+using Xunit;
+
+public class Form1Tests : IDisposable
+{
+    Form1 form;
+
+    public void Dispose() => Ui.ResetLauncherSettings();
+
+    Form1 Open(params object[] answers)
+    {
+        form = new Form1();
+        Ui.Answering(form.Show, answers);
+        return form;
+    }
+
+    T Control<T>(string name) => Ui.Get<T>(form, name);
+
+    [Fact]
+    public void StartShowsEachToolsVersionOrNotInstalledWithoutAnUpdate() => Ui.Run(() =>
+    {
+        Open();
+        Assert.Equal("SelvoTix Launcher", form.Text);
+        Assert.Equal("2.1.0.0", Control<Label>("lblDITAZipInstalled").Text);
+        Assert.True(Control<Button>("btnUninstallDITAZip").Visible);
+        Assert.Equal("Not Installed", Control<Label>("lblRevHstInstalled").Text);
+        Assert.False(Control<Button>("btnUninstallRevHist").Visible);
+        Assert.Equal("Current version: 1.0.0.0", Control<ToolStripStatusLabel>("ToolStripStatusLabel1").Text);
+        Assert.True(Control<StatusStrip>("StatusStrip1").Visible);
+        Assert.False(Control<ToolStripMenuItem>("authCopyToolStripMenuItem").Available);
+    });
+
+    [Fact]
+    public void CheckForLauncherUpdateShowsTheUpdatePanelOrTheError() => Ui.Run(() =>
+    {
+        Open();
+        Ui.Serving("9.9.9", () => Control<ToolStripMenuItem>("checkForLauncherUpdateToolStripMenuItem").PerformClick());
+        Assert.Equal("Update version:   9.9.9", Control<Label>("lblVersionNew").Text);
+        Assert.Equal("Current version:   1.0.0.0", Control<Label>("lblVersionCurrent").Text);
+        Assert.False(Control<StatusStrip>("StatusStrip1").Visible);
+
+        int shown = Ui.Shown.Count;
+        Ui.DownloadServerDown(() => Ui.Answering(() => Control<ToolStripMenuItem>("checkForLauncherUpdateToolStripMenuItem").PerformClick(), "OK"));
+        Assert.Contains("Connection refused", Ui.Shown[shown]);
+    });
+
+    [Fact]
+    public void PanelButtonRunsAnInstalledTool() => Ui.Run(() =>
+    {
+        Open();
+        Control<Button>("btnEmailTemplates").PerformClick();
+        Ui.Logged("ran SelvoTix Email Templates.exe");
+        Assert.False(form.Visible);
+    });
+
+    [Fact]
+    public void UninstallRunsTheUninstallerAndRefreshes() => Ui.Run(() =>
+    {
+        Open();
+        int runs = Ui.Count("ran unins000.exe");
+        Control<Button>("btnUninstallDITAZip").PerformClick();
+        Assert.Equal(runs + 1, Ui.Count("ran unins000.exe"));
+        Assert.Equal("2.1.0.0", Control<Label>("lblDITAZipInstalled").Text);
+    });
+
+    [Fact]
+    public void AboutShowsTheLauncher() => Ui.Run(() =>
+    {
+        Open();
+        string about = null;
+        Ui.Answering(() => Control<ToolStripMenuItem>("AboutReleaseNotesToolStripMenuItem").PerformClick(),
+            (Action<Form>)(dialog => { about = dialog.Text; dialog.Close(); }));
+        Assert.Equal("About SelvoTix Launcher", about);
+    });
+
+    [Fact]
+    public void TrayIconHidesAndShowsTheWindowAndItsMenuRunsTheTools() => Ui.Run(() =>
+    {
+        Open();
+        Ui.Call(form, "NotifyIcon1_MouseClick", null, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+        Assert.False(form.Visible);
+        Ui.Call(form, "NotifyIcon1_MouseClick", null, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+        Assert.True(form.Visible);
+        Assert.Equal(FormWindowState.Normal, form.WindowState);
+
+        Assert.True(Control<ToolStripMenuItem>("CalendarCreatorToolStripMenuItem").Enabled);
+        Assert.False(Control<ToolStripMenuItem>("RevisionHistoryCreatorToolStripMenuItem").Enabled);
+        Control<ToolStripMenuItem>("CalendarCreatorToolStripMenuItem").PerformClick();
+        Ui.Logged("ran Release Calendar Creator.exe");
+        Control<ToolStripMenuItem>("RestoreWindowToolStripMenuItem").PerformClick();
+        Assert.True(form.Visible);
+    });
+
+    [Fact]
+    public void MinimizeHidesToTheTray() => Ui.Run(() =>
+    {
+        Open();
+        Control<Button>("btnClose").PerformClick();
+        Assert.False(form.Visible);
+        Assert.Equal(FormWindowState.Minimized, form.WindowState);
+    });
+}

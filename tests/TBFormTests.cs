@@ -1,0 +1,137 @@
+using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.ComponentModel;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DalriLin;
+using Xunit;
+
+public class TBFormTests : IDisposable
+{
+    readonly string logs = Path.Combine(Application.StartupPath, "logs", "WebConfigCheck.txt");
+    readonly string ftp = Path.Combine(Ui.Work, "ftp");
+    TBForm form;
+
+    public void Dispose()
+    {
+        Ui.ResetLauncherSettings();
+    }
+
+    TBForm Open(params object[] answers)
+    {
+        form = new TBForm();
+        Ui.Answering(form.Show, answers);
+        return form;
+    }
+
+    T Control<T>(string name) => Ui.Get<T>(form, name);
+
+    ListViewItem Row(string text) => Control<ListView>("listView1").Items.Cast<ListViewItem>().FirstOrDefault(item => item.Text == text);
+
+    void ClickRow(string text, MouseButtons button = MouseButtons.Left)
+    {
+        ListViewItem item = Row(text);
+        item.Focused = true;
+        item.Selected = true;
+        Rectangle bounds = item.Bounds;
+        Ui.Call(form, "listView1_MouseClick", Control<ListView>("listView1"), new MouseEventArgs(button, 1, bounds.X + 2, bounds.Y + 2, 0));
+    }
+
+    [Fact]
+    public void StartShowsTheToolsInTheLowerRightCornerWithoutAnUpdate() => Ui.Run(() =>
+    {
+        Open();
+        Rectangle area = Screen.FromPoint(form.Location).WorkingArea;
+        Assert.Equal(new Point(area.Right - form.Width, area.Bottom - form.Height), form.Location);
+        Assert.Equal("SelvoTix Launcher", Control<Label>("lblTitle").Text);
+        Assert.Equal("Version: 1.0.0.0", Control<Label>("lblVersion").Text);
+        Assert.Equal(" DITAZip: 2.1.0.0", Row(" DITAZip").ToolTipText);
+        Assert.Equal(Color.LightGray, Row(" Revision History Creator (not installed)").ForeColor);
+        Assert.NotNull(Row(" Profile Conditional Sets Backup-Restore"));
+        Assert.NotEqual(Point.Empty, Control<Panel>("pnlUpdate").Location);
+    });
+
+    [Fact]
+    public void WebConfigFrequencyOffersTheIntervalsTheTimerReads() => Ui.Run(() =>
+    {
+        Open();
+        string[] offered = null;
+        Ui.Answering(() => Control<Button>("btnOptions").PerformClick(), (Action<Form>)(options =>
+        {
+            offered = ((ComboBox)options.Controls["cboWebConfigFrequency"]).Items.Cast<string>().ToArray();
+            options.Close();
+        }));
+        Assert.Equal(new[] { "Never", "1 minute", "10 minutes", "30 minutes", "1 hour", "2 hours", "4 hours", "8 hours" }, offered);
+        int[] minutes = { 1, 10, 30, 60, 120, 240, 480 };
+        for (int i = 0; i < minutes.Length; i++)
+        {
+            Ui.LauncherSettings["WebConfigFrequency"] = offered[i + 1];
+            Ui.Call(form, "SetCheckFrequency");
+            System.Timers.Timer timer = Ui.Get<System.Timers.Timer>(typeof(TBForm), "m_oTimer");
+            Assert.Equal(minutes[i] * 60000.0, timer.Interval);
+            timer.Dispose();
+        }
+    });
+
+    [Fact]
+    public void CheckStagingServerLogsAPresentWebConfigAndRestoresAMissingOne() => Ui.Run(() =>
+    {
+        Open();
+        Ui.Answering(() => Ui.Click(form, "checkStagingServerToolStripMenuItem_Click"), "OK");
+        Assert.Contains("Web.config is in place", Ui.Shown.Last());
+        Assert.Contains("Web.config is VERIFIED in staging", File.ReadAllText(Path.Combine(ftp, "WebConfigCheck.txt")));
+
+        File.Delete(Path.Combine(ftp, "Web.config"));
+        Ui.Answering(() => Ui.Click(form, "checkStagingServerToolStripMenuItem_Click"), "OK", "OK");
+        Assert.Contains("successfully restored", Ui.Shown.Last());
+        Assert.Equal(File.ReadAllText(Path.Combine(Application.StartupPath, "WebConfig", "Web.config")), File.ReadAllText(Path.Combine(ftp, "Web.config")));
+        string log = File.ReadAllText(Path.Combine(ftp, "WebConfigCheck.txt"));
+        Assert.Contains("IDENTIFIED AS MISSING", log);
+        Assert.Contains("Web.config was replaced manually", log);
+    });
+
+    [Fact]
+    public void ViewLogDownloadsTheStagingLog() => Ui.Run(() =>
+    {
+        Open();
+        File.WriteAllText(Path.Combine(ftp, "WebConfigCheck.txt"), "staging log");
+        // Mono 6.8 hands no document to a desktop opener on Linux, so opening it fails here.
+        Assert.Throws<Win32Exception>(() => Ui.Click(form, "viewLogToolStripMenuItem_Click"));
+        Assert.Equal("staging log", File.ReadAllText(logs));
+    });
+
+    [Fact]
+    public void ToolsMenuRunsIDCopyAndRestartsTheShellOnlyWhenAsked() => Ui.Run(() =>
+    {
+        Open();
+        Ui.Click(form, "iDCopyToolStripMenuItem_Click");
+        Ui.Logged("ran IDCopy.exe");
+        Assert.False(form.Visible);
+
+        Ui.Answering(() => Ui.Click(form, "restartWindowsShellToolStripMenuItem_Click"), "No");
+        Assert.NotEmpty(Process.GetProcessesByName("explorer"));
+        Ui.Answering(() => Ui.Click(form, "restartWindowsShellToolStripMenuItem_Click"), "Yes");
+        Ui.Until(() => Process.GetProcessesByName("explorer").Length == 0);
+    });
+
+    [Fact]
+    public void TrayIconHidesAndShowsTheWindowAndItsMenuRunsTheTools() => Ui.Run(() =>
+    {
+        Open();
+        Ui.Click(form, "notifyIcon1_Click");
+        Assert.False(form.Visible);
+        Ui.Click(form, "notifyIcon1_Click");
+        Assert.True(form.Visible);
+
+        Menu.MenuItemCollection items = Control<NotifyIcon>("notifyIcon1").ContextMenu.MenuItems;
+        string[] texts = items.Cast<MenuItem>().Select(item => item.Text).ToArray();
+        Assert.Equal(new[] { "About / Release Notes", "Show window", "IDCopy (under const.)", "Restart Windows Shell", "Exit" },
+            texts.Where(text => text != "-" && !text.StartsWith(" ")));
+        Assert.Contains(" Calendar Creator", texts);
+        Assert.DoesNotContain(" Revision History Creator", texts);
+        items.Cast<MenuItem>().First(item => item.Text == " Calendar Creator").PerformClick();
+        Ui.Logged("ran Release Calendar Creator.exe");
+    });
+}
