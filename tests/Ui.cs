@@ -165,27 +165,6 @@ static class Ui
         }
     }
 
-    /// <summary>Ends the processes whose command line holds the text, and says whether there were any.</summary>
-    public static bool EndProcesses(string text)
-    {
-        bool found = false;
-        foreach (string dir in Directory.GetDirectories("/proc").Where(d => Path.GetFileName(d).All(char.IsDigit)))
-        {
-            try
-            {
-                if (File.ReadAllText(dir + "/cmdline").Contains(text))
-                {
-                    found = true;
-                    Process.GetProcessById(int.Parse(Path.GetFileName(dir))).Kill();
-                }
-            }
-            catch (Exception e) when (e is IOException || e is ArgumentException || e is InvalidOperationException)
-            {
-            }
-        }
-        return found;
-    }
-
     /// <summary>
     /// Runs the action, answering each modal dialog it opens, in order: "OK", "Yes", "No" or
     /// "Cancel" clicks that message box button, a path fills a file dialog and opens it, an
