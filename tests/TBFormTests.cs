@@ -75,6 +75,25 @@ public class TBFormTests : IDisposable
         }
     });
 
+    static Action<Form> Tick(string box, string button) => options =>
+    {
+        ((CheckBox)options.Controls[box]).Checked = true;
+        ((Button)options.Controls[button]).PerformClick();
+    };
+
+    [Fact]
+    public void OptionsSavedOnOkHideTheMissingToolsAndCancelKeepsThem() => Ui.Run(() =>
+    {
+        Open();
+        Ui.Answering(() => Control<Button>("btnOptions").PerformClick(), Tick("chkDoNotShowMissingApps", "btnCancel"));
+        Assert.Equal(false, Ui.LauncherSettings["DoNotShowMissingApps"]);
+
+        Ui.Answering(() => Control<Button>("btnOptions").PerformClick(), Tick("chkDoNotShowMissingApps", "btnOK"));
+        Open();
+        Assert.Null(Row(" Revision History Creator (not installed)"));
+        Assert.NotNull(Row(" DITAZip"));
+    });
+
     [Fact]
     public void CheckStagingServerLogsAPresentWebConfigAndRestoresAMissingOne() => Ui.Run(() =>
     {
