@@ -54,6 +54,20 @@ public class TBFormTests : IDisposable
     });
 
     [Fact]
+    public void StartShowsTheUpdatePanelForAnotherVersionAndTheErrorWhenTheServerIsDown() => Ui.Run(() =>
+    {
+        Ui.Serving("9.9.9", () => Open());
+        Assert.Equal(Point.Empty, Control<Panel>("pnlUpdate").Location);
+        Assert.Equal("Current version:   1.0.0.0", Control<Label>("lblVersionCurrent").Text);
+        Assert.Equal("Update version:   9.9.9", Control<Label>("lblVersionNew").Text);
+
+        int shown = Ui.Shown.Count;
+        Ui.DownloadServerDown(() => Open("OK"));
+        Assert.Contains("Connection refused", Ui.Shown[shown]);
+        Assert.NotEqual(Point.Empty, Control<Panel>("pnlUpdate").Location);
+    });
+
+    [Fact]
     public void WebConfigFrequencyOffersTheIntervalsTheTimerReads() => Ui.Run(() =>
     {
         Open();
