@@ -98,7 +98,9 @@ for host in "$(dirname "$(readlink -f "$(command -v dotnet)")")"/sdk/*/TestHostN
   mount --bind "$copy" "$host"
 done
 
-export PATH="$root/stubs/bin:$PATH" MONO_IOMAP=all
+# The launcher starts apps\PCS Backup-Restore.exe by a backslash path, from which Mono takes the
+# folder above as the program's base: MONO_PATH lets it find its dlls in apps/.
+export PATH="$root/stubs/bin:$PATH" MONO_IOMAP=all MONO_PATH="$launcher/apps"
 cd "$work"
 set +e
 "$@"

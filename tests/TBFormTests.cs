@@ -4,6 +4,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DalriLin;
 using Xunit;
@@ -65,6 +66,29 @@ public class TBFormTests : IDisposable
         Ui.DownloadServerDown(() => Open("OK"));
         Assert.Contains("Connection refused", Ui.Shown[shown]);
         Assert.NotEqual(Point.Empty, Control<Panel>("pnlUpdate").Location);
+    });
+
+    [Fact]
+    public void ClickingAnInstalledRowRunsItsToolOnceAndTheBackupToolFromApps() => Ui.Run(() =>
+    {
+        Open();
+        int runs = Ui.Count("ran DITAZip.exe");
+        ClickRow(" DITAZip");
+        Assert.Equal(runs + 1, Ui.Count("ran DITAZip.exe"));
+        Assert.False(form.Visible);
+
+        // Started from the test host, Mono would take the SDK's folder as the backup tool's base
+        // and load the SDK's dlls: start it from the launcher's own build folder, as a person does.
+        FieldInfo path = Ui.Globals.GetField("PathToInstalledPCSBR");
+        string fromTestHost = (string)path.GetValue(null);
+        path.SetValue(null, Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../001_DalriLin/bin/Debug/net48")) + @"\apps\PCS Backup-Restore.exe");
+        form.Show();
+        ClickRow(" Profile Conditional Sets Backup-Restore");
+        path.SetValue(null, fromTestHost);
+        Process backupTool = null;
+        Ui.Until(() => (backupTool = Process.GetProcessesByName("mono-sgen").FirstOrDefault(process =>
+            File.ReadAllText("/proc/" + process.Id + "/cmdline").Contains("PCS Backup-Restore.exe"))) != null);
+        backupTool.Kill();
     });
 
     [Fact]
