@@ -92,6 +92,20 @@ public class TBFormTests : IDisposable
     });
 
     [Fact]
+    public void ClickingAMissingRowDownloadsAndRunsItsSetupAndTheToolShowsInstalled() => Ui.Run(() =>
+    {
+        Open();
+        int setups = Ui.Count("ran SelvoTix_Temp.exe");
+        ClickRow(" Confluence Convertor (not installed)");
+        Ui.Until(() => Ui.Count("ran SelvoTix_Temp.exe") > setups);
+
+        Ui.Click(form, "notifyIcon1_Click");
+        Assert.Equal(" Confluence Convertor: 2.1.0.0", Row(" Confluence Convertor").ToolTipText);
+        ClickRow(" Confluence Convertor");
+        Ui.Logged("ran Confluence Convertor.exe");
+    });
+
+    [Fact]
     public void WebConfigFrequencyOffersTheIntervalsTheTimerReads() => Ui.Run(() =>
     {
         Open();

@@ -63,7 +63,9 @@ static class Ui
     /// <summary>
     /// Runs a test on a thread of its own, as a program's UI thread, and closes the forms it left
     /// open: Mono keeps each thread's window messages (and Application.Exit's quit) to that thread.
-    /// The test runs in the working folder, where the launcher finds the suite's tools.
+    /// The test runs in the working folder, where the launcher finds the suite's tools. Mono posts
+    /// every async completion (a WebClient download's) to one control, made on the first thread
+    /// that needed it: each test thread gets its own.
     /// </summary>
     public static void Run(Action test)
     {
@@ -73,6 +75,9 @@ static class Ui
         {
             try
             {
+                Control invoker = new Control();
+                invoker.CreateControl();
+                typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", Any).SetValue(null, invoker);
                 test();
             }
             catch (Exception e)
