@@ -106,6 +106,28 @@ public class TBFormTests : IDisposable
     });
 
     [Fact]
+    public void RightClickUninstallRunsTheUninstallerOrSaysWhyNot() => Ui.Run(() =>
+    {
+        Open();
+        ContextMenuStrip menu = Control<ContextMenuStrip>("contextMenuUninstall");
+        int runs = Ui.Count("ran unins000.exe");
+        ClickRow(" Calendar Creator", MouseButtons.Right);
+        Assert.True(menu.Visible);
+        menu.Items[0].PerformClick();
+        menu.Close();
+        Assert.Equal(runs + 1, Ui.Count("ran unins000.exe"));
+        Assert.False(form.Visible);
+
+        form.Show();
+        int shown = Ui.Shown.Count;
+        ClickRow(" Profile Conditional Sets Backup-Restore", MouseButtons.Right);
+        Ui.Answering(() => menu.Items[0].PerformClick(), "OK");
+        menu.Close();
+        Assert.Contains("out of range", Ui.Shown[shown]);
+        Assert.Equal(runs + 1, Ui.Count("ran unins000.exe"));
+    });
+
+    [Fact]
     public void WebConfigFrequencyOffersTheIntervalsTheTimerReads() => Ui.Run(() =>
     {
         Open();
