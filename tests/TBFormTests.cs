@@ -128,6 +128,22 @@ public class TBFormTests : IDisposable
     });
 
     [Fact]
+    public void AWrongBypassPasswordKeepsTheUpdateGateAndUpdateRunsTheSetupAndCloses() => Ui.Run(() =>
+    {
+        Ui.Serving("9.9.9", () => Open());
+        Control<Button>("btnCloseUpdateScreen").PerformClick();
+        Assert.True(Control<GroupBox>("grpBypassUpdate").Visible);
+        Control<TextBox>("txtPassword").Text = "wrong";
+        Control<Button>("button2").PerformClick();
+        Assert.False(Control<GroupBox>("grpBypassUpdate").Visible);
+        Assert.True(Control<Panel>("pnlUpdate").Visible);
+
+        int setups = Ui.Count("ran SelvoTix_Temp.exe");
+        Control<Button>("btnUpdate").PerformClick();
+        Ui.Until(() => form.IsDisposed && Ui.Count("ran SelvoTix_Temp.exe") > setups);
+    });
+
+    [Fact]
     public void WebConfigFrequencyOffersTheIntervalsTheTimerReads() => Ui.Run(() =>
     {
         Open();
