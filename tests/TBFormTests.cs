@@ -202,6 +202,27 @@ public class TBFormTests : IDisposable
     });
 
     [Fact]
+    public void CheckWebConfigChecksAtStartAndTheTimedCheckIsSilentAndUnattended() => Ui.Run(() =>
+    {
+        Ui.LauncherSettings["CheckWebConfig"] = true;
+        int shown = Ui.Shown.Count;
+        Open("OK");
+        Assert.Contains("Web.config is in place", Ui.Shown[shown]);
+
+        Ui.LauncherSettings["SilentCheck"] = true;
+        Ui.LauncherSettings["UnattendedCheck"] = true;
+        shown = Ui.Shown.Count;
+        Ui.Answering(() => Ui.Call(typeof(TBForm), "OnTimedEvent", null, null));
+        Assert.EndsWith("Web.config is VERIFIED in staging from " + Environment.UserName + "'s machine.\n\n", File.ReadAllText(Path.Combine(ftp, "WebConfigCheck.txt")));
+
+        File.Delete(Path.Combine(ftp, "Web.config"));
+        Ui.Answering(() => Ui.Call(typeof(TBForm), "OnTimedEvent", null, null));
+        Assert.Equal(shown, Ui.Shown.Count);
+        Assert.True(File.Exists(Path.Combine(ftp, "Web.config")));
+        Assert.Contains("automatically replaced", File.ReadAllText(logs));
+    });
+
+    [Fact]
     public void ViewLogDownloadsTheStagingLog() => Ui.Run(() =>
     {
         Open();
