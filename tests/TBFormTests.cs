@@ -144,6 +144,28 @@ public class TBFormTests : IDisposable
     });
 
     [Fact]
+    public void SearchBoxClearsOnClickAndEscOrTheCancelButtonResetsIt() => Ui.Run(() =>
+    {
+        Open();
+        TextBox search = Control<TextBox>("txtSearch");
+        foreach (Action reset in new Action[]
+        {
+            () => Ui.Call(form, "txtSearch_KeyUp", search, new KeyEventArgs(Keys.Escape)),
+            () => Control<Button>("btnSearch").PerformClick(),
+        })
+        {
+            Ui.Click(form, "txtSearch_Click");
+            Assert.Equal("", search.Text);
+            search.Text = "dita map";
+            Ui.Call(form, "txtSearch_KeyUp", search, new KeyEventArgs(Keys.P));
+            Assert.Equal(true, Ui.LauncherSettings["SearchButtonShowCancel"]);
+            reset();
+            Assert.Equal("Search SharePoint repository", search.Text);
+            Assert.Equal(Color.DarkGray, search.ForeColor);
+        }
+    });
+
+    [Fact]
     public void WebConfigFrequencyOffersTheIntervalsTheTimerReads() => Ui.Run(() =>
     {
         Open();
