@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using DalriLin;
 using Xunit;
@@ -18,6 +19,13 @@ public class Form1Tests : IDisposable
     }
 
     T Control<T>(string name) => Ui.Get<T>(form, name);
+
+    /// <summary>Makes and removes a folder of the literal name given, as Mono's Directory.Exists of a C:\ path looks for it.</summary>
+    [DllImport("libc")]
+    static extern int mkdir(string path, int mode);
+
+    [DllImport("libc")]
+    static extern int rmdir(string path);
 
     [Fact]
     public void StartShowsEachToolsVersionOrNotInstalledWithoutAnUpdate() => Ui.Run(() =>
@@ -101,5 +109,24 @@ public class Form1Tests : IDisposable
         Control<Button>("btnClose").PerformClick();
         Assert.False(form.Visible);
         Assert.Equal(FormWindowState.Minimized, form.WindowState);
+    });
+
+    [Fact]
+    public void TrayToolsMenuSubstitutesTheDitaDriveOnlyWhenTheFolderExistsAndOpensTheHostsFile() => Ui.Run(() =>
+    {
+        Open();
+        int shown = Ui.Shown.Count;
+        Ui.Answering(() => Control<ToolStripMenuItem>("enableToolStripMenuItem1").PerformClick(), "OK");
+        Assert.Equal("DITA path not found", Ui.Shown[shown].Split('|')[0]);
+
+        mkdir(@"C:\DITA", Convert.ToInt32("755", 8));
+        Control<ToolStripMenuItem>("enableToolStripMenuItem1").PerformClick();
+        Ui.Logged("CMD.exe [/C] [subst] [d:] [c:DITA]");
+        Control<ToolStripMenuItem>("disableToolStripMenuItem1").PerformClick();
+        Ui.Logged("CMD.exe [/C] [subst] [d:] [/d]");
+        rmdir(@"C:\DITA");
+
+        Control<ToolStripMenuItem>("modifyHostsFileToolStripMenuItem2").PerformClick();
+        Ui.Logged("ran Notepad.exe [C:WindowsSystem32driversetchosts]");
     });
 }
