@@ -59,7 +59,9 @@ for exe in "SelvoTix DITAZip/DITAZip.exe" "SelvoTix Email Templates/SelvoTix Ema
   ln -s "C:/Program Files (x86)/$exe" "$work/C:\\Program Files (x86)\\${exe//\//\\}"
 done
 ln -sfn "$work/C:/Program Files (x86)" "/Program Files (x86)"
-mkdir -p /Windows && cp "$tool" /Windows/Notepad.exe
+# Notepad runs as /Windows/Notepad.exe and reads itself as C:/Windows/Notepad.exe in the working folder.
+mkdir -p /Windows "$work/C:/Windows" && cp "$tool" "$work/C:/Windows/Notepad.exe"
+ln -sf "$work/C:/Windows/Notepad.exe" /Windows/Notepad.exe
 
 # Staging FTP server folder.
 mkdir -p "$work/ftp"

@@ -65,6 +65,28 @@ public class Form1Tests : IDisposable
     });
 
     [Fact]
+    public void PanelButtonOfAMissingToolDownloadsAndRunsItsSetupAndRefreshes() => Ui.Run(() =>
+    {
+        Open();
+        int setups = Ui.Count("ran SelvoTix_Temp.exe");
+        Control<Button>("btnPubAssistFTP").PerformClick();
+        Assert.True(Control<ProgressBar>("progressBar1").Visible);
+        Ui.Until(() => Ui.Count("ran SelvoTix_Temp.exe") > setups && !Control<ProgressBar>("progressBar1").Visible);
+        Assert.Equal("2.1.0.0", Control<Label>("lblPubAssistFTPInstalled").Text);
+        Assert.True(Control<Button>("btnUninstallPubAssistFTP").Visible);
+    });
+
+    [Fact]
+    public void UpdateDownloadsAndRunsTheLauncherSetupAndCloses() => Ui.Run(() =>
+    {
+        Open();
+        Ui.Serving("9.9.9", () => Control<ToolStripMenuItem>("checkForLauncherUpdateToolStripMenuItem").PerformClick());
+        int setups = Ui.Count("ran SelvoTix_temp.exe");
+        Control<Button>("btnUpdate").PerformClick();
+        Ui.Until(() => form.IsDisposed && Ui.Count("ran SelvoTix_temp.exe") > setups);
+    });
+
+    [Fact]
     public void UninstallRunsTheUninstallerAndRefreshes() => Ui.Run(() =>
     {
         Open();

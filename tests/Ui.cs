@@ -73,9 +73,10 @@ static class Ui
         string folder = Environment.CurrentDirectory;
         Thread thread = new Thread(() =>
         {
+            Control invoker = new Control();
+            Application.ThreadException += (sender, e) => DestroyWindowsOfDisposedControls();
             try
             {
-                Control invoker = new Control();
                 invoker.CreateControl();
                 typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", Any).SetValue(null, invoker);
                 test();
@@ -90,6 +91,7 @@ static class Ui
                 {
                     form.Dispose();
                 }
+                invoker.Dispose();
             }
         });
         thread.SetApartmentState(ApartmentState.STA);
@@ -100,6 +102,24 @@ static class Ui
         if (error != null)
         {
             ExceptionDispatchInfo.Capture(error).Throw();
+        }
+    }
+
+    /// <summary>
+    /// Mono can leave the window of a form that the program closed, and keeps sending it paint
+    /// messages that fail for ever: destroys such windows.
+    /// </summary>
+    static void DestroyWindowsOfDisposedControls()
+    {
+        Assembly forms = typeof(Form).Assembly;
+        System.Collections.Hashtable windows = Get<System.Collections.Hashtable>(forms.GetType("System.Windows.Forms.Hwnd"), "windows");
+        foreach (object hwnd in windows.Values.Cast<object>().ToArray())
+        {
+            IntPtr handle = (IntPtr)hwnd.GetType().GetProperty("Handle").GetValue(hwnd);
+            if (Control.FromHandle(handle)?.IsDisposed == true)
+            {
+                Call(forms.GetType("System.Windows.Forms.XplatUI"), "DestroyWindow", handle);
+            }
         }
     }
 

@@ -27,7 +27,7 @@ static class Tool
 
         byte[] bytes = File.ReadAllBytes(self);
         string text = Encoding.ASCII.GetString(bytes);
-        int marker = text.LastIndexOf(Marker);
+        int marker = text.LastIndexOf(Marker, StringComparison.Ordinal);
         if (marker < 0)
         {
             return;
