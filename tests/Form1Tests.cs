@@ -151,4 +151,19 @@ public class Form1Tests : IDisposable
         Control<ToolStripMenuItem>("modifyHostsFileToolStripMenuItem2").PerformClick();
         Ui.Logged("ran Notepad.exe [C:WindowsSystem32driversetchosts]");
     });
+
+    [Fact]
+    public void OptionsSaveStartMinimizedAndRefreshAppliesIt() => Ui.Run(() =>
+    {
+        Open();
+        Ui.Answering(() => Control<ToolStripMenuItem>("OptionsToolStripMenuItem").PerformClick(), (Action<Form>)(options =>
+        {
+            ((CheckBox)options.Controls["chkStartMinimized"]).Checked = true;
+            ((Button)options.Controls["btnOK"]).PerformClick();
+        }));
+        Assert.True(form.Visible);
+        Control<ToolStripMenuItem>("RefreshToolStripMenuItem").PerformClick();
+        Assert.False(form.Visible);
+        Assert.Equal(FormWindowState.Minimized, form.WindowState);
+    });
 }

@@ -286,4 +286,16 @@ public class TBFormTests : IDisposable
         items.Cast<MenuItem>().First(item => item.Text == " Calendar Creator").PerformClick();
         Ui.Logged("ran Release Calendar Creator.exe");
     });
+
+    [Fact]
+    public void MinimizeHidesToTheTrayAndExitClosesTheWindow() => Ui.Run(() =>
+    {
+        Open();
+        Control<Button>("btnClose").PerformClick();
+        Assert.False(form.Visible);
+        Assert.Equal(FormWindowState.Minimized, form.WindowState);
+        Open();
+        Control<Button>("btnExit").PerformClick();
+        Ui.Until(() => form.IsDisposed || !Application.OpenForms.Cast<Form>().Contains(form));
+    });
 }
