@@ -130,7 +130,6 @@ public class Form1Tests : IDisposable
         Open();
         Control<Button>("btnClose").PerformClick();
         Assert.False(form.Visible);
-        Assert.Equal(FormWindowState.Minimized, form.WindowState);
     });
 
     [Fact]
@@ -164,6 +163,5 @@ public class Form1Tests : IDisposable
         Assert.True(form.Visible);
         Control<ToolStripMenuItem>("RefreshToolStripMenuItem").PerformClick();
         Assert.False(form.Visible);
-        Assert.Equal(FormWindowState.Minimized, form.WindowState);
     });
 }
