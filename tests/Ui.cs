@@ -26,6 +26,9 @@ static class Ui
     /// <summary>Message boxes answered so far: Mono keeps a closed one among the open forms for a while.</summary>
     static readonly HashSet<Form> answered = new HashSet<Form>();
 
+    /// <summary>Mono keeps one ThreadException handler list for all threads: one handler serves every test.</summary>
+    static Ui() => Application.ThreadException += (sender, e) => DestroyWindowsOfDisposedControls();
+
     public static string Work => Environment.GetEnvironmentVariable("STUBS_WORK");
 
     /// <summary>The launcher's Globals class.</summary>
@@ -74,7 +77,6 @@ static class Ui
         Thread thread = new Thread(() =>
         {
             Control invoker = new Control();
-            Application.ThreadException += (sender, e) => DestroyWindowsOfDisposedControls();
             try
             {
                 invoker.CreateControl();
