@@ -48,15 +48,11 @@ RevHst/RevisionHistoryCreatorSetup.exe|C:\Program Files (x86)\SelvoTix Revision 
 MappedPaths/MappedPathsConvertorSetup.exe|C:\Program Files (x86)\Mapped Paths Convertor\Mapped Paths Convertor.exe
 LIST
 
-# Installed at start: DITAZip, Email Templates, Calendar Creator; the others are missing.
+# Installed at start, by their setups: DITAZip, Email Templates, Calendar Creator; the others are missing.
 # Mono looks for C:\Program Files (x86)\... in the working folder by its literal name, reads its
 # version from the folder tree C:/Program Files (x86)/... there, and runs it from /Program Files (x86).
-for exe in "SelvoTix DITAZip/DITAZip.exe" "SelvoTix Email Templates/SelvoTix Email Templates.exe" \
-    "SelvoTix Release Calendar Creator/Release Calendar Creator.exe"; do
-  mkdir -p "$work/C:/Program Files (x86)/$(dirname "$exe")"
-  cp "$tool" "$work/C:/Program Files (x86)/$exe"
-  cp "$tool" "$work/C:/Program Files (x86)/$(dirname "$exe")/unins000.exe"
-  ln -s "C:/Program Files (x86)/$exe" "$work/C:\\Program Files (x86)\\${exe//\//\\}"
+for setup in DITAZip/DITAZipSetup.exe EmailTemplates/EmailTemplatesSetup.exe ReleaseCalendarCreator/ReleaseCalendarCreatorSetup.exe; do
+  (cd "$work" && mono "$tools/$setup")
 done
 ln -sfn "$work/C:/Program Files (x86)" "/Program Files (x86)"
 # Notepad runs as /Windows/Notepad.exe and reads itself as C:/Windows/Notepad.exe in the working folder.

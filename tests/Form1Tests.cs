@@ -93,7 +93,9 @@ public class Form1Tests : IDisposable
         int runs = Ui.Count("ran unins000.exe");
         Control<Button>("btnUninstallDITAZip").PerformClick();
         Assert.Equal(runs + 1, Ui.Count("ran unins000.exe"));
-        Assert.Equal("2.1.0.0", Control<Label>("lblDITAZipInstalled").Text);
+        Assert.Equal("Not Installed", Control<Label>("lblDITAZipInstalled").Text);
+        Assert.False(Control<Button>("btnUninstallDITAZip").Visible);
+        Ui.Install("DITAZip/DITAZipSetup.exe");
     });
 
     [Fact]

@@ -117,8 +117,10 @@ public class TBFormTests : IDisposable
         menu.Close();
         Assert.Equal(runs + 1, Ui.Count("ran unins000.exe"));
         Assert.False(form.Visible);
+        Ui.Click(form, "notifyIcon1_Click");
+        Assert.NotNull(Row(" Calendar Creator (not installed)"));
+        Ui.Install("ReleaseCalendarCreator/ReleaseCalendarCreatorSetup.exe");
 
-        form.Show();
         int shown = Ui.Shown.Count;
         ClickRow(" Profile Conditional Sets Backup-Restore", MouseButtons.Right);
         Ui.Answering(() => menu.Items[0].PerformClick(), "OK");

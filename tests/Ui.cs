@@ -143,6 +143,9 @@ static class Ui
         Get<System.Timers.Timer>(typeof(DalriLin.TBForm), "m_oTimer")?.Dispose();
     }
 
+    /// <summary>Installs a tool again by its served setup, for the tests that need it installed.</summary>
+    public static void Install(string setup) => Process.Start(Path.Combine(Work, "www/SelvoTix/SelvoTix_Tools", setup)).WaitForExit();
+
     /// <summary>Runs the action while the download server serves this launcher version.</summary>
     public static void Serving(string version, Action action)
     {

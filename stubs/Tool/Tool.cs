@@ -4,7 +4,8 @@
 // plain stand-in (itself without that line) at that path, under the working folder, where the
 // launcher looks for the tool: Mono finds the file by its literal name (backslashes and all) and
 // reads its version from the folder tree, so the stand-in stands at the second and is linked
-// from the first. Its uninstaller, unins000.exe, is a plain copy beside it.
+// from the first. Its uninstaller, unins000.exe, is a copy of the setup beside it: run, it removes
+// the tool's folder and that link.
 using System;
 using System.IO;
 using System.Linq;
@@ -18,6 +19,9 @@ static class Tool
 
     [DllImport("libc")]
     static extern int symlink(string target, string linkPath);
+
+    [DllImport("libc")]
+    static extern int unlink(string path);
 
     static void Main(string[] args)
     {
@@ -34,13 +38,17 @@ static class Tool
         }
         string windowsPath = text.Substring(marker + Marker.Length).Trim();
         string target = windowsPath.Replace('\\', '/');
-        Directory.CreateDirectory(Path.GetDirectoryName(target));
-        foreach (string file in new[] { target, Path.Combine(Path.GetDirectoryName(target), "unins000.exe") })
+        if (Path.GetFileName(self) == "unins000.exe")
         {
-            using (FileStream tool = File.Create(file))
-            {
-                tool.Write(bytes, 0, marker);
-            }
+            Directory.Delete(Path.GetDirectoryName(target), true);
+            unlink(windowsPath);
+            return;
+        }
+        Directory.CreateDirectory(Path.GetDirectoryName(target));
+        File.WriteAllBytes(Path.Combine(Path.GetDirectoryName(target), "unins000.exe"), bytes);
+        using (FileStream tool = File.Create(target))
+        {
+            tool.Write(bytes, 0, marker);
         }
         symlink(target, windowsPath);
     }
