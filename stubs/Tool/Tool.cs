@@ -38,14 +38,15 @@ static class Tool
         }
         string windowsPath = text.Substring(marker + Marker.Length).Trim();
         string target = windowsPath.Replace('\\', '/');
+        string folder = Path.GetDirectoryName(target);
         if (Path.GetFileName(self) == "unins000.exe")
         {
-            Directory.Delete(Path.GetDirectoryName(target), true);
+            Directory.Delete(folder, true);
             unlink(windowsPath);
             return;
         }
-        Directory.CreateDirectory(Path.GetDirectoryName(target));
-        File.WriteAllBytes(Path.Combine(Path.GetDirectoryName(target), "unins000.exe"), bytes);
+        Directory.CreateDirectory(folder);
+        File.WriteAllBytes(Path.Combine(folder, "unins000.exe"), bytes);
         using (FileStream tool = File.Create(target))
         {
             tool.Write(bytes, 0, marker);
