@@ -70,6 +70,11 @@ public class BackupRestoreTests
         string documents = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
         Assert.Equal(pane, File.ReadAllText(Path.Combine(documents, "ProfileConditionalSets.xml")));
         Assert.EndsWith("backed up to:" + Environment.NewLine + documents, Ui.Shown[Ui.Shown.Count - 1]);
+
+        string bare = Write("oxyOptionsBare.xml", Target);
+        Ui.Answering(() => Control<Button>("btnBrowseforOptionsFile").PerformClick(), bare, "OK");
+        Assert.Contains("has no Profiling Attributes or Profiling Conditions Sets", Ui.Shown[Ui.Shown.Count - 1]);
+        Assert.Equal(pane, Control<TextBox>("txtPCSNode").Text);
     });
 
     [Fact]
@@ -98,6 +103,12 @@ public class BackupRestoreTests
         restored.Load(target);
         Assert.Equal(2, restored.SelectNodes("//serializableOrderedMap/entry").Count);
         Assert.NotNull(restored.SelectSingleNode("//serializableOrderedMap/entry[String='profiling.conditions.list']/profileConditionInfo-array"));
+
+        string empty = Write("oxyOptionsEmpty.xml", "<serialized><serializableOrderedMap/></serialized>");
+        Ui.Answering(() => Control<Button>("btnBrowseForOptionsFileToSave").PerformClick(), empty);
+        Ui.Answering(() => Control<Button>("btnInsert").PerformClick(), "OK");
+        Assert.Contains("has no closing serializableOrderedMap tag", Ui.Shown[Ui.Shown.Count - 1]);
+        Assert.Equal("<serialized><serializableOrderedMap/></serialized>", File.ReadAllText(empty));
     });
 
     [Fact]

@@ -44,6 +44,11 @@ namespace PCS_Backup_Restore
                 XmlNode node2 = doc.SelectSingleNode("//serialized/serializableOrderedMap/entry/profileConditionsSetInfo-array");
                 string PCSNS = "\t\t" + "<entry>" + Environment.NewLine + "\t\t\t" + "<String>profiling.conditions.set.list</String>" + Environment.NewLine + "\t\t\t" + "<profileConditionsSetInfo-array>";
                 string PCSEndEntry = @"</profileConditionsSetInfo-array>" + Environment.NewLine + "\t\t</entry>";
+                if (node == null || node2 == null)
+                {
+                    MessageBox.Show("The selected oXygen Options file has no Profiling Attributes or Profiling Conditions Sets to back up.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    return;
+                }
 
                 //display the nodes and make then editable
                 txtPCSNode.Text = attributeNS + node.InnerXml + attributeEndEntry + Environment.NewLine + PCSNS + node2.InnerXml + PCSEndEntry;
@@ -169,6 +174,9 @@ namespace PCS_Backup_Restore
             else
             {
                 Console.WriteLine("not found");
+                this.Cursor = Cursors.Default;
+                MessageBox.Show("The target oXygen Options file has no closing serializableOrderedMap tag to insert before.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
             }
             // The caret goes to the start of the closing tag, so the backup lands just before it.
             txtTagetXML.SelectionStart = pos;
