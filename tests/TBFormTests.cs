@@ -125,8 +125,17 @@ public class TBFormTests : IDisposable
         ClickRow(" Profile Conditional Sets Backup-Restore", MouseButtons.Right);
         Ui.Answering(() => menu.Items[0].PerformClick(), "OK");
         menu.Close();
-        Assert.Contains("out of range", Ui.Shown[shown]);
+        Assert.Contains("has no uninstaller", Ui.Shown[shown]);
         Assert.Equal(runs + 1, Ui.Count("ran unins000.exe"));
+
+        Ui.Install("ConfluenceConvertor/ConfluenceConvertorSetup.exe");
+        Open();
+        menu = Control<ContextMenuStrip>("contextMenuUninstall");
+        ClickRow(" Confluence Convertor", MouseButtons.Right);
+        Ui.Answering(() => menu.Items[0].PerformClick(), "OK");
+        menu.Close();
+        Ui.Answering(() => Ui.Click(form, "notifyIcon1_Click"), "OK");
+        Assert.NotNull(Row(" Confluence Convertor (not installed)"));
     });
 
     [Fact]
@@ -223,6 +232,12 @@ public class TBFormTests : IDisposable
         string log = File.ReadAllText(Path.Combine(ftp, "WebConfigCheck.txt"));
         Assert.Contains("IDENTIFIED AS MISSING", log);
         Assert.Contains("Web.config was replaced manually", log);
+
+        File.Delete(Path.Combine(ftp, "Web.config"));
+        Ui.Answering(() => Ui.Click(form, "checkStagingServerToolStripMenuItem_Click"), "Cancel");
+        Assert.False(File.Exists(Path.Combine(ftp, "Web.config")));
+        Assert.EndsWith("IDENTIFIED AS MISSING in staging from " + Environment.UserName + "'s machine.\n\n", File.ReadAllText(Path.Combine(ftp, "WebConfigCheck.txt")));
+        Ui.Answering(() => Ui.Click(form, "checkStagingServerToolStripMenuItem_Click"), "OK", "OK");
     });
 
     [Fact]
@@ -243,7 +258,10 @@ public class TBFormTests : IDisposable
         Ui.Answering(() => Ui.Call(typeof(TBForm), "OnTimedEvent", null, null));
         Assert.Equal(shown, Ui.Shown.Count);
         Assert.True(File.Exists(Path.Combine(ftp, "Web.config")));
-        Assert.Contains("automatically replaced", File.ReadAllText(logs));
+        string log = File.ReadAllText(Path.Combine(ftp, "WebConfigCheck.txt"));
+        Assert.Contains("VERIFIED in staging", log);
+        Assert.Contains("IDENTIFIED AS MISSING", log);
+        Assert.Contains("automatically replaced", log);
     });
 
     [Fact]

@@ -132,11 +132,15 @@ static class Ui
     public static SettingsBase LauncherSettings =>
         (SettingsBase)typeof(DalriLin.TBForm).Assembly.GetType("DalriLin.Properties.Settings").GetProperty("Default").GetValue(null);
 
-    /// <summary>Sets every launcher setting back to its default and saves them.</summary>
+    /// <summary>Sets every user setting of the launcher back to its default and saves them.</summary>
     public static void ResetLauncherSettings()
     {
         foreach (SettingsProperty property in LauncherSettings.Properties)
         {
+            if (property.Attributes[typeof(UserScopedSettingAttribute)] == null)
+            {
+                continue;
+            }
             LauncherSettings[property.Name] = property.PropertyType == typeof(bool) ? (object)false : "Never";
         }
         LauncherSettings.Save();

@@ -682,7 +682,7 @@ namespace DalriLin
                 ToolTip1.SetToolTip(btnCalendar, "Click to run Calendar Creator");
                 FileVersionInfo versionInfoESav = FileVersionInfo.GetVersionInfo(@"C:\Program Files (x86)\SelvoTix Release Calendar Creator\Release Calendar Creator.exe");
                 lblCalendarInstalled.Text = versionInfoESav.FileVersion;
-                Globals.InstalledVersion_Emails = FileVersionInfo.GetVersionInfo(@"C:\Program Files (x86)\SelvoTix Release Calendar Creator\Release Calendar Creator.exe").ToString();
+                Globals.InstalledVersion_Calendar = FileVersionInfo.GetVersionInfo(@"C:\Program Files (x86)\SelvoTix Release Calendar Creator\Release Calendar Creator.exe").ToString();
                 btnUninstallCalendar.Visible = true;
             }
             else
@@ -704,7 +704,7 @@ namespace DalriLin
                 ToolTip1.SetToolTip(btnRevHist, "Click to run Revision History Creator");
                 FileVersionInfo versionInfoESav = FileVersionInfo.GetVersionInfo(@"C:\Program Files (x86)\SelvoTix Revision History Creator\RevisionHistoryCreator.exe");
                 lblRevHstInstalled.Text = versionInfoESav.FileVersion;
-                Globals.InstalledVersion_Emails = FileVersionInfo.GetVersionInfo(@"C:\Program Files (x86)\SelvoTix Revision History Creator\RevisionHistoryCreator.exe").ToString();
+                Globals.InstalledVersion_RevHist = FileVersionInfo.GetVersionInfo(@"C:\Program Files (x86)\SelvoTix Revision History Creator\RevisionHistoryCreator.exe").ToString();
                 btnUninstallRevHist.Visible = true;
             }
             else
@@ -915,11 +915,11 @@ namespace DalriLin
             if (e.Error != null)
             {
                 System.Windows.Forms.MessageBox.Show("Unable to download setup file, please check your connection.", "Download failed!");
-                progressBar1.Visible = false;
+                progressBar2.Visible = false;
                 return;
             }
 
-            progressBar1.Visible = false;
+            progressBar2.Visible = false;
 
 
             var process = new Process();

@@ -43,6 +43,7 @@ namespace DalriLin
             try
             {
                 this.listView1.Items.Clear();
+                this.listView1.Columns.Clear();
                 this.listView1.View = System.Windows.Forms.View.Details;
                 // Create columns for the items and subitems.
                 System.Windows.Forms.ColumnHeader header1 = new System.Windows.Forms.ColumnHeader();
@@ -342,8 +343,8 @@ namespace DalriLin
             SessionOptions sessionOptions = new SessionOptions();
             sessionOptions.Protocol = Protocol.Ftp;
             sessionOptions.HostName = "cmsftp.example";
-            sessionOptions.UserName = "<FTP_USER>";
-            sessionOptions.Password = "<FTP_PASSWORD>";
+            sessionOptions.UserName = Properties.Settings.Default.StagingUserName;
+            sessionOptions.Password = Properties.Settings.Default.StagingPassword;
             sessionOptions.FtpSecure = FtpSecure.Implicit;
 
             Session session = new Session();
@@ -367,6 +368,7 @@ namespace DalriLin
             }
             else
             {
+                session.GetFiles("/WebConfigCheck.txt", System.Windows.Forms.Application.StartupPath + @"\logs\WebConfigCheck.txt");
                 string newSyncResult = (System.DateTime.Now + " | Web.config is IDENTIFIED AS MISSING in staging." + Environment.NewLine);
                 if (!File.Exists(Application.StartupPath + @"\logs\WebConfigCheck.txt"))
                 {
@@ -429,6 +431,7 @@ namespace DalriLin
                             break;
                     }
                 }
+                session.PutFiles(Application.StartupPath + @"\logs\WebConfigCheck.txt", "/WebConfigCheck.txt", true);
             }
 
             session.Close();
@@ -732,8 +735,8 @@ namespace DalriLin
             SessionOptions sessionOptions = new SessionOptions();
             sessionOptions.Protocol = Protocol.Ftp;
             sessionOptions.HostName = "cmsftp.example";
-            sessionOptions.UserName = "<FTP_USER>";
-            sessionOptions.Password = "<FTP_PASSWORD>";
+            sessionOptions.UserName = Properties.Settings.Default.StagingUserName;
+            sessionOptions.Password = Properties.Settings.Default.StagingPassword;
             sessionOptions.FtpSecure = FtpSecure.Implicit;
 
             Session session = new Session();
@@ -792,6 +795,9 @@ namespace DalriLin
                         session.PutFiles(Application.StartupPath + @"\logs\WebConfigCheck.txt", "/WebConfigCheck.txt", true);
 
                         MessageBox.Show("The Web.config file has been successfully restored.");
+                        break;
+                    case DialogResult.Cancel:
+                        session.PutFiles(Application.StartupPath + @"\logs\WebConfigCheck.txt", "/WebConfigCheck.txt", true);
                         break;
                 }
             }
@@ -1125,6 +1131,7 @@ namespace DalriLin
                             {
                                 string message = ex.InnerException.Message;
                             }
+                            MessageBox.Show(ex.Message.ToString());
                         }
                     }
                     break;
@@ -1171,6 +1178,7 @@ namespace DalriLin
             else if (item == null && lvHoveredItem != null)
             {
                 lvHoveredItem.BackColor = tempPC;
+                lvHoveredItem = null;
             }
         }
 
@@ -1228,6 +1236,8 @@ namespace DalriLin
         {
             // Gradually show the form
             this.Opacity = 0;
+            this.WindowState = FormWindowState.Normal;
+            this.Visible = true;
             for (double d = 0; d <= 1; d += 0.1)
             {
                 this.Opacity = d;
@@ -1377,10 +1387,19 @@ namespace DalriLin
         {
             try {
                 int indx = this.listView1.SelectedIndices[0];
+                if (this.listView1.Items[indx].SubItems.Count < 3)
+                {
+                    MessageBox.Show(this.listView1.Items[indx].Text.Trim() + " comes with SelvoTix Launcher and has no uninstaller of its own.");
+                    return;
+                }
                 string path = this.listView1.Items[indx].SubItems[2].Text;
                 string list = this.listView1.Items[indx].SubItems[0].Text.Trim();
                 Console.Write(list);
 
+                if (list == "Confluence Convertor")
+                {
+                    Globals.ExeConfluenceConvertorExists = false;
+                }
                 if (list == "Calendar Creator")
                 {
                     Globals.ExeCalendarCreatorExists = false;
@@ -1423,10 +1442,19 @@ namespace DalriLin
             try
             {
                 int indx = this.listView1.SelectedIndices[0];
+                if (this.listView1.Items[indx].SubItems.Count < 3)
+                {
+                    MessageBox.Show(this.listView1.Items[indx].Text.Trim() + " comes with SelvoTix Launcher and has no uninstaller of its own.");
+                    return;
+                }
                 string path = this.listView1.Items[indx].SubItems[2].Text;
                 string list = this.listView1.Items[indx].SubItems[0].Text.Trim();
                 Console.Write(list);
 
+                if (list == "Confluence Convertor")
+                {
+                    Globals.ExeConfluenceConvertorExists = false;
+                }
                 if (list == "Calendar Creator")
                 {
                     Globals.ExeCalendarCreatorExists = false;
@@ -1469,8 +1497,8 @@ namespace DalriLin
             SessionOptions sessionOptions = new SessionOptions();
             sessionOptions.Protocol = Protocol.Ftp;
             sessionOptions.HostName = "cmsftp.example";
-            sessionOptions.UserName = "<FTP_USER>";
-            sessionOptions.Password = "<FTP_PASSWORD>";
+            sessionOptions.UserName = Properties.Settings.Default.StagingUserName;
+            sessionOptions.Password = Properties.Settings.Default.StagingPassword;
             sessionOptions.FtpSecure = FtpSecure.Implicit;
 
             Session session = new Session();

@@ -120,5 +120,23 @@ namespace DalriLin.Properties {
                 this["WebConfigFrequency"] = value;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("<FTP_USER>")]
+        public string StagingUserName {
+            get {
+                return ((string)(this["StagingUserName"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("<FTP_PASSWORD>")]
+        public string StagingPassword {
+            get {
+                return ((string)(this["StagingPassword"]));
+            }
+        }
     }
 }
