@@ -203,7 +203,7 @@ namespace DalriLin
 
         }
 
-        private void btnDITAOT_Click(object sender, EventArgs e)
+        private void btnDITATools_Click(object sender, EventArgs e)
         {
             try
             {
@@ -475,7 +475,7 @@ namespace DalriLin
 
         private void DITAOTSelvoTixToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            btnDITAOT_Click(e, e);
+            btnDITATools_Click(e, e);
         }
 
         private void DITAZipToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1806,7 +1806,7 @@ namespace DalriLin
             this.btnDITATools.TabIndex = 8;
             this.btnDITATools.Text = "DITA";
             this.btnDITATools.UseVisualStyleBackColor = true;
-            this.btnDITATools.Click += new System.EventHandler(this.btnDITAOT_Click);
+            this.btnDITATools.Click += new System.EventHandler(this.btnDITATools_Click);
             // 
             // lblDITAOTTitle
             // 

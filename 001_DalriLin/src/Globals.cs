@@ -29,7 +29,7 @@ namespace DalriLin
         /// around it.
         /// </summary>
         public static string PathToInstalledIDCopy = Application.StartupPath + @"\apps\IDCopy.exe";
-        public const string PathToInstalledMappedPathsPathToInstalledPubAssist = @"C:\Program Files (x86)\SelvoTix PubAssist\PubAssist.exe";
+        public const string PathToInstalledPubAssist = @"C:\Program Files (x86)\SelvoTix PubAssist\PubAssist.exe";
         public const string PathToInstalledPubAssistFTP = @"C:\Program Files (x86)\SelvoTix PubAssist FTP\PubAssist FTP.exe";
         /// <summary>
         /// Like IDCopy, this resolves under the launcher's own apps folder, so moving the launcher
@@ -151,7 +151,7 @@ namespace DalriLin
         public static bool ExeDITAOTExists = false;
         public static bool ExeDITAToolsExists = false;
         public static bool ExeDITAZipExists = false;
-        public static bool ExeEmailTEmplatesExists = false;
+        public static bool ExeEmailTemplatesExists = false;
         public static bool ExeIDCopyExists = false;
         public static bool ExePCSBRExists = false;
         public static bool ExePubAssistExists = false;

@@ -132,7 +132,7 @@ namespace DalriLin
                 }
 
                 //Email Templates
-                if (Globals.ExeEmailTEmplatesExists)
+                if (Globals.ExeEmailTemplatesExists)
                 {
                     FileVersionInfo myFileVersionInfo = FileVersionInfo.GetVersionInfo(@"C:\Program Files (x86)\SelvoTix Email Templates\SelvoTix Email Templates.exe");
 
@@ -255,7 +255,7 @@ namespace DalriLin
             System.Diagnostics.Process.Start(@"C:\Program Files (x86)\SelvoTix Release Calendar Creator\Release Calendar Creator.exe");
         }
 
-        public void RunClonfluenceConvertor(object sender, EventArgs e)
+        public void RunConfluenceConvertor(object sender, EventArgs e)
         {
             System.Diagnostics.Process.Start(@"C:\Program Files (x86)\SelvoTix Confluence Convertor\Confluence Convertor.exe");
         }
@@ -626,7 +626,7 @@ namespace DalriLin
             // check Email Templates.
             if (File.Exists(@"C:\Program Files (x86)\SelvoTix Email Templates\SelvoTix Email Templates.exe"))
             {
-                Globals.ExeEmailTEmplatesExists = true;
+                Globals.ExeEmailTemplatesExists = true;
             }
 
             // check IDCopy.
@@ -871,7 +871,7 @@ namespace DalriLin
                 trayMenu.MenuItems.Add("-");
                 if (Globals.ExeConfluenceConvertorExists)
                 {
-                    trayMenu.MenuItems.Add(" Confluence Convertor", new EventHandler(RunClonfluenceConvertor));
+                    trayMenu.MenuItems.Add(" Confluence Convertor", new EventHandler(RunConfluenceConvertor));
                 }
                 if (Globals.ExeDITAToolsExists)
                 {
@@ -881,7 +881,7 @@ namespace DalriLin
                 {
                     trayMenu.MenuItems.Add(" DITAZip", new EventHandler(RunDitaZip));
                 }
-                if (Globals.ExeEmailTEmplatesExists)
+                if (Globals.ExeEmailTemplatesExists)
                 {
                     trayMenu.MenuItems.Add(" Email Templates", new EventHandler(RunEmailTemplates));
                 }
@@ -1414,7 +1414,7 @@ namespace DalriLin
                 }
                 if (list == "Email Templates")
                 {
-                    Globals.ExeEmailTEmplatesExists = false;
+                    Globals.ExeEmailTemplatesExists = false;
                 }
                 if (list == "Mapped Paths Convertor")
                 {
@@ -1469,7 +1469,7 @@ namespace DalriLin
                 }
                 if (list == "Email Templates")
                 {
-                    Globals.ExeEmailTEmplatesExists = false;
+                    Globals.ExeEmailTemplatesExists = false;
                 }
                 if (list == "Mapped Paths Convertor")
                 {
