@@ -64,7 +64,7 @@ public class BackupRestoreTests
         Assert.Contains("<String>profiling.conditions.set.list</String>", pane);
         Assert.Contains("<String>Admins</String>", pane);
         Assert.DoesNotContain("editor.font", pane);
-        Assert.True(Control<Button>("btnShowInExlporerBU").Enabled);
+        Assert.True(Control<Button>("btnShowInExplorerBU").Enabled);
 
         Ui.Answering(() => Control<Button>("btnBackup").PerformClick(), "OK");
         string documents = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
@@ -92,7 +92,7 @@ public class BackupRestoreTests
         string target = Write("oxyOptionsTarget.xml", Target);
         Ui.Answering(() => Control<Button>("btnBrowseForPCSBackup").PerformClick(), backup);
         Ui.Answering(() => Control<Button>("btnBrowseForOptionsFileToSave").PerformClick(), target);
-        Assert.Equal(Target, Control<TextBox>("txtTagetXML").Text);
+        Assert.Equal(Target, Control<TextBox>("txtTargetXML").Text);
         Assert.True(Control<Button>("btnInsert").Enabled);
 
         Ui.Answering(() => Control<Button>("btnInsert").PerformClick(), "OK");
@@ -131,7 +131,7 @@ public class BackupRestoreTests
     [Fact]
     public void ShowInFileExplorerSelectsEachButtonsOwnFile() => Run(() =>
     {
-        foreach (var pair in new[] { new[] { "txtOptionsFile", "btnShowInExlporerBU" }, new[] { "txtBackupFilePath", "btnShowInExplorerEBU" }, new[] { "txtPathToSaveTo", "btnShowInExplorerTarget" } })
+        foreach (var pair in new[] { new[] { "txtOptionsFile", "btnShowInExplorerBU" }, new[] { "txtBackupFilePath", "btnShowInExplorerEBU" }, new[] { "txtPathToSaveTo", "btnShowInExplorerTarget" } })
         {
             Control<TextBox>(pair[0]).Text = "/data/my " + pair[0] + ".xml";
             Control<Button>(pair[1]).Enabled = true;

@@ -42,7 +42,7 @@ namespace PCS_Backup_Restore
             this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
             this.txtPCSNode = new System.Windows.Forms.TextBox();
             this.btnOpenInEditor = new System.Windows.Forms.Button();
-            this.txtTagetXML = new System.Windows.Forms.TextBox();
+            this.txtTargetXML = new System.Windows.Forms.TextBox();
             this.panel1 = new System.Windows.Forms.Panel();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
             this.tsLblVersion = new System.Windows.Forms.ToolStripStatusLabel();
@@ -58,7 +58,7 @@ namespace PCS_Backup_Restore
             this.label2 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.btnShowInExlporerBU = new System.Windows.Forms.Button();
+            this.btnShowInExplorerBU = new System.Windows.Forms.Button();
             this.btnCopyToClipboard = new System.Windows.Forms.Button();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.btnShowInExplorerTarget = new System.Windows.Forms.Button();
@@ -188,20 +188,20 @@ namespace PCS_Backup_Restore
             this.btnOpenInEditor.Visible = false;
             this.btnOpenInEditor.Click += new System.EventHandler(this.btnOpenInEditor_Click);
             // 
-            // txtTagetXML
+            // txtTargetXML
             // 
-            this.txtTagetXML.Dock = System.Windows.Forms.DockStyle.Right;
-            this.txtTagetXML.Location = new System.Drawing.Point(351, 0);
-            this.txtTagetXML.Multiline = true;
-            this.txtTagetXML.Name = "txtTagetXML";
-            this.txtTagetXML.ScrollBars = System.Windows.Forms.ScrollBars.Both;
-            this.txtTagetXML.Size = new System.Drawing.Size(361, 226);
-            this.txtTagetXML.TabIndex = 12;
+            this.txtTargetXML.Dock = System.Windows.Forms.DockStyle.Right;
+            this.txtTargetXML.Location = new System.Drawing.Point(351, 0);
+            this.txtTargetXML.Multiline = true;
+            this.txtTargetXML.Name = "txtTargetXML";
+            this.txtTargetXML.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.txtTargetXML.Size = new System.Drawing.Size(361, 226);
+            this.txtTargetXML.TabIndex = 12;
             // 
             // panel1
             // 
             this.panel1.Controls.Add(this.txtPCSNode);
-            this.panel1.Controls.Add(this.txtTagetXML);
+            this.panel1.Controls.Add(this.txtTargetXML);
             this.panel1.Location = new System.Drawing.Point(15, 388);
             this.panel1.Name = "panel1";
             this.panel1.Size = new System.Drawing.Size(712, 226);
@@ -317,7 +317,7 @@ namespace PCS_Backup_Restore
             // groupBox1
             // 
             this.groupBox1.Controls.Add(this.btnCopyToClipboard);
-            this.groupBox1.Controls.Add(this.btnShowInExlporerBU);
+            this.groupBox1.Controls.Add(this.btnShowInExplorerBU);
             this.groupBox1.Controls.Add(this.label1);
             this.groupBox1.Controls.Add(this.txtOptionsFile);
             this.groupBox1.Controls.Add(this.btnBrowseforOptionsFile);
@@ -329,16 +329,16 @@ namespace PCS_Backup_Restore
             this.groupBox1.TabStop = false;
             this.groupBox1.Text = "Backup";
             // 
-            // btnShowInExlporerBU
+            // btnShowInExplorerBU
             // 
-            this.btnShowInExlporerBU.Image = global::PCS_Backup_Restore.Properties.Resources.explorer;
-            this.btnShowInExlporerBU.Location = new System.Drawing.Point(675, 44);
-            this.btnShowInExlporerBU.Name = "btnShowInExlporerBU";
-            this.btnShowInExlporerBU.Size = new System.Drawing.Size(37, 27);
-            this.btnShowInExlporerBU.TabIndex = 20;
-            this.toolTip1.SetToolTip(this.btnShowInExlporerBU, "Show in File Explorer");
-            this.btnShowInExlporerBU.UseVisualStyleBackColor = true;
-            this.btnShowInExlporerBU.Click += new System.EventHandler(this.btnShowInExlporer_Click);
+            this.btnShowInExplorerBU.Image = global::PCS_Backup_Restore.Properties.Resources.explorer;
+            this.btnShowInExplorerBU.Location = new System.Drawing.Point(675, 44);
+            this.btnShowInExplorerBU.Name = "btnShowInExplorerBU";
+            this.btnShowInExplorerBU.Size = new System.Drawing.Size(37, 27);
+            this.btnShowInExplorerBU.TabIndex = 20;
+            this.toolTip1.SetToolTip(this.btnShowInExplorerBU, "Show in File Explorer");
+            this.btnShowInExplorerBU.UseVisualStyleBackColor = true;
+            this.btnShowInExplorerBU.Click += new System.EventHandler(this.btnShowInExplorerBU_Click);
             // 
             // btnCopyToClipboard
             // 
@@ -440,7 +440,7 @@ namespace PCS_Backup_Restore
         private System.Windows.Forms.OpenFileDialog openFileDialog1;
         private System.Windows.Forms.TextBox txtPCSNode;
         private System.Windows.Forms.Button btnOpenInEditor;
-        private System.Windows.Forms.TextBox txtTagetXML;
+        private System.Windows.Forms.TextBox txtTargetXML;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.StatusStrip statusStrip1;
         private System.Windows.Forms.ToolStripStatusLabel tsLblVersion;
@@ -451,7 +451,7 @@ namespace PCS_Backup_Restore
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.GroupBox groupBox2;
-        private System.Windows.Forms.Button btnShowInExlporerBU;
+        private System.Windows.Forms.Button btnShowInExplorerBU;
         private System.Windows.Forms.Button btnCopyToClipboard;
         private System.Windows.Forms.Button btnShowInExplorerEBU;
         private System.Windows.Forms.Button btnShowInExplorerTarget;

@@ -52,7 +52,7 @@ namespace PCS_Backup_Restore
 
                 //display the nodes and make then editable
                 txtPCSNode.Text = attributeNS + node.InnerXml + attributeEndEntry + Environment.NewLine + PCSNS + node2.InnerXml + PCSEndEntry;
-                btnShowInExlporerBU.Enabled = true;
+                btnShowInExplorerBU.Enabled = true;
             }
             Console.WriteLine(result);
         }
@@ -99,7 +99,7 @@ namespace PCS_Backup_Restore
                 doc1.Load(file);
 
                 string xmlString = File.ReadAllText(file);
-                txtTagetXML.Text = xmlString;
+                txtTargetXML.Text = xmlString;
 
                 btnInsert.Enabled = true;
                 btnShowInExplorerTarget.Enabled = true;
@@ -125,7 +125,7 @@ namespace PCS_Backup_Restore
             this.Text = "PCS Backup and Restore";
             this.tsLblVersion.Text = "Version: " + Application.ProductVersion;
 
-            btnShowInExlporerBU.Enabled = false;
+            btnShowInExplorerBU.Enabled = false;
             btnShowInExplorerEBU.Enabled = false;
             btnShowInExplorerTarget.Enabled = false;
             btnOpenInEditor.Enabled = false;
@@ -166,7 +166,7 @@ namespace PCS_Backup_Restore
             string pcsBackup = txtPCSNode.Text;
             string insertLocation = "</serializableOrderedMap>";
             // Only the last closing map tag in the file is used as the anchor.
-            int pos = txtTagetXML.Text.LastIndexOf(insertLocation);// Get the last occurrence
+            int pos = txtTargetXML.Text.LastIndexOf(insertLocation);// Get the last occurrence
             if (pos != -1)
             {
                 Console.WriteLine(pos);
@@ -179,12 +179,12 @@ namespace PCS_Backup_Restore
                 return;
             }
             // The caret goes to the start of the closing tag, so the backup lands just before it.
-            txtTagetXML.SelectionStart = pos;
+            txtTargetXML.SelectionStart = pos;
             // Paste replaces the current selection with the backup text at the caret.
-            txtTagetXML.Paste(txtPCSNode.Text);
+            txtTargetXML.Paste(txtPCSNode.Text);
             // The file is rewritten from the pane, not from a parsed document, so hand edits made
             // in the pane are saved as well.
-            File.WriteAllText(txtPathToSaveTo.Text, txtTagetXML.Text);
+            File.WriteAllText(txtPathToSaveTo.Text, txtTargetXML.Text);
             btnInsert.Enabled = false;
             this.Cursor = Cursors.Default;
             MessageBox.Show("Your Profiling Attributes and Profiling Conditions Sets have been successfully restored.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -195,7 +195,7 @@ namespace PCS_Backup_Restore
             Application.Exit();
         }
 
-        private void btnShowInExlporer_Click(object sender, EventArgs e)
+        private void btnShowInExplorerBU_Click(object sender, EventArgs e)
         {
             string strCmdText;
             // Quotes are stripped so the path fits inside exactly one pair of quotes as one
