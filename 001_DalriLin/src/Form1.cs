@@ -167,7 +167,6 @@ namespace DalriLin
                 }
                 else
                 {
-                    var pnlforTop = PointToScreen(this.pnlCalendar.Location);
                     progressBar1.Parent = pnlCalendar;
                     progressBar1.Location = new Point(13, 96);
                     progressBar1.Visible = true;
@@ -180,7 +179,7 @@ namespace DalriLin
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -214,7 +213,6 @@ namespace DalriLin
                 }
                 else
                 {
-                    var pnlforTop = PointToScreen(this.pnlDITATools.Location);
                     progressBar1.Parent = pnlDITATools;
                     progressBar1.Location = new Point(13, 96);
                     progressBar1.Visible = true;
@@ -227,7 +225,7 @@ namespace DalriLin
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -242,7 +240,6 @@ namespace DalriLin
                 }
                 else
                 {
-                    var pnlforTop = PointToScreen(this.pnlDITAZip.Location);
                     progressBar1.Parent = pnlDITAZip;
                     progressBar1.Location = new Point(13, 96);
                     progressBar1.Visible = true;
@@ -255,7 +252,7 @@ namespace DalriLin
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -270,7 +267,6 @@ namespace DalriLin
                 }
                 else
                 {
-                    var pnlforTop = PointToScreen(this.pnlEmails.Location);
                     progressBar1.Parent = pnlEmails;
                     progressBar1.Location = new Point(13, 96);
                     progressBar1.Visible = true;
@@ -283,7 +279,7 @@ namespace DalriLin
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -318,7 +314,6 @@ namespace DalriLin
                 }
                 else
                 {
-                    var pnlforTop = PointToScreen(this.pnlPubAssistFTP.Location);
                     progressBar1.Parent = pnlPubAssistFTP;
                     progressBar1.Location = new Point(13, 96);
                     progressBar1.Visible = true;
@@ -331,7 +326,7 @@ namespace DalriLin
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -346,7 +341,6 @@ namespace DalriLin
                 }
                 else
                 {
-                    var pnlforTop = PointToScreen(this.pnlRevHist.Location);
                     progressBar1.Parent = pnlRevHist;
                     progressBar1.Location = new Point(13, 96);
                     progressBar1.Visible = true;
@@ -359,7 +353,7 @@ namespace DalriLin
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -453,7 +447,7 @@ namespace DalriLin
                     pnlUpdate.BringToFront();
                     lblPleaseUpdate.Text = "Please update SelvoTix Launcher before proceeding.";
 
-                    lblVersionCurrent.Text = "Current version:   " + Application.ProductVersion.ToString();
+                    lblVersionCurrent.Text = "Current version:   " + Application.ProductVersion;
                     lblVersionNew.Text = "Update version:   " + response;
                     StatusStrip1.Visible = false;
                 }
@@ -462,7 +456,7 @@ namespace DalriLin
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -940,7 +934,6 @@ namespace DalriLin
                 }
                 else
                 {
-                    var pnlforTop = PointToScreen(this.pnlMappedPaths.Location);
                     progressBar1.Parent = pnlMappedPaths;
                     progressBar1.Location = new Point(13, 96);
                     progressBar1.Visible = true;
@@ -953,7 +946,7 @@ namespace DalriLin
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -974,11 +967,11 @@ namespace DalriLin
         {
             try
             {
-                Process.Start(@Application.StartupPath + "\\" + "KeepAwake_NoDoze.vbs");
+                Process.Start(Application.StartupPath + "\\KeepAwake_NoDoze.vbs");
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
 
 
@@ -988,11 +981,11 @@ namespace DalriLin
         {
             try
             {
-                Process.Start(@Application.StartupPath + "\\" + "KeepAwake_Unisom.vbs");
+                Process.Start(Application.StartupPath + "\\KeepAwake_Unisom.vbs");
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
 
 
@@ -1089,7 +1082,7 @@ namespace DalriLin
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 

@@ -246,7 +246,7 @@ namespace DalriLin
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -542,7 +542,7 @@ namespace DalriLin
             }
             catch (System.Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }            
         }
 
@@ -690,7 +690,7 @@ namespace DalriLin
             }
             catch (System.Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }   
         }
 
@@ -708,8 +708,6 @@ namespace DalriLin
 
         public static bool CheckFileExistOnFTP(string ServerUri,string FTPUserName,string FTPPassword)
         {
-            bool IsExists = true;
-
             FtpWebRequest ftpRequest = (FtpWebRequest)WebRequest.Create(ServerUri);
             ftpRequest.Method = WebRequestMethods.Ftp.ListDirectoryDetails;
             ftpRequest.Credentials = new NetworkCredential(FTPUserName, FTPPassword);
@@ -727,7 +725,7 @@ namespace DalriLin
                     return false;
                 }
             }
-            return IsExists;
+            return true;
         }
         
         private void checkStagingServerToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1127,11 +1125,7 @@ namespace DalriLin
                         }
                         catch (System.Exception ex)
                         {
-                            if (ex.InnerException != null)
-                            {
-                                string message = ex.InnerException.Message;
-                            }
-                            MessageBox.Show(ex.Message.ToString());
+                            MessageBox.Show(ex.Message);
                         }
                     }
                     break;
@@ -1353,7 +1347,7 @@ namespace DalriLin
                 }
                 catch (System.Exception ex)
                 {
-                    MessageBox.Show(ex.Message.ToString());
+                    MessageBox.Show(ex.Message);
                 }
             }
             else if (e.KeyCode == Keys.Escape)
@@ -1433,7 +1427,7 @@ namespace DalriLin
             }
             catch (System.Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -1488,7 +1482,7 @@ namespace DalriLin
             }
             catch (System.Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -1522,7 +1516,7 @@ namespace DalriLin
             if (e.Error == null && !e.Cancelled)
             {
                 Process installApp = new Process();
-                installApp.StartInfo.FileName = Globals.dlFilename; ;
+                installApp.StartInfo.FileName = Globals.dlFilename;
                 installApp.Start();
                 installApp.WaitForExit();
             }
@@ -1554,7 +1548,7 @@ namespace DalriLin
             this.progressBar1.Visible = false;
 
             Process installApp = new Process();
-            installApp.StartInfo.FileName = Globals.dlFilename; ;
+            installApp.StartInfo.FileName = Globals.dlFilename;
             installApp.Start();
             this.Close();
         }
