@@ -130,9 +130,8 @@ namespace PCS_Backup_Restore
             btnShowInExplorerTarget.Enabled = false;
             btnOpenInEditor.Enabled = false;
             textPanesToolStripMenuItem.Checked = false;
-            // The heights 446 and 699 match the form's minimum and maximum sizes. The short height
-            // cuts off the text panes placed at y 388.
-            this.Size = new System.Drawing.Size(761, 446);
+            // The short window is the form's minimum size; it cuts off the text panes placed at y 388.
+            this.Size = this.MinimumSize;
             btnInsert.Enabled = false;
             CenterToScreen();
         }
@@ -140,7 +139,6 @@ namespace PCS_Backup_Restore
         private void btnBrowseForPCSBackup_Click(object sender, EventArgs e)
         {
             string userDicName = Environment.GetFolderPath(System.Environment.SpecialFolder.Personal); //variable for the users documents location
-            string backupFilePath = userDicName + @"\ProfileConditionalSets" + ".xml"; //containing the backup File path
             openFileDialog1.InitialDirectory = userDicName;
             openFileDialog1.Filter = "XML File|*.xml";
             openFileDialog1.Title = "Select PCS Backup file";
@@ -258,14 +256,14 @@ namespace PCS_Backup_Restore
             if (textPanesToolStripMenuItem.Checked == false)
             {
                 textPanesToolStripMenuItem.Checked = true;
-                this.Size = new System.Drawing.Size(761, 699);
+                this.Size = this.MaximumSize;
             }
             else
             {
                 if (textPanesToolStripMenuItem.Checked == true)
                 {
                     textPanesToolStripMenuItem.Checked = false;
-                    this.Size = new System.Drawing.Size(761, 446);
+                    this.Size = this.MinimumSize;
                 }
             }
 
